@@ -1,0 +1,14 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class GetIdsFromItemIdRequest : ICollectionRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public string Collection { get; set; }
+        public Guid ItemId { get; set; }
+        public ItemType ItemType { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class MultipleAddToCategoryRequest : ICollectionRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public string Collection { get; set; }
+
+        public Guid CategoryId { get; set; }
+        public Guid[] ItemIds { get; set; }
+    }
+}

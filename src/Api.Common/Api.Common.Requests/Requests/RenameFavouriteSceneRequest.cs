@@ -1,0 +1,13 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class RenameFavouriteSceneRequest : IRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public int SceneId { get; set; }
+        public string SceneName { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Valvatro.Api.Common.Containers;
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+	public class SaveAssociatedDemoTrailersRequest : IRequest, IUnityRequest
+	{
+		public Guid ApiKey { get; set; }
+		public Guid AuthKey { get; set; }
+		public string Collection { get; set; }
+		public Guid MediaId { get; set; }
+		public DemoTrailerAssociation[] DemoTrailers { get; set; }
+	}
+}

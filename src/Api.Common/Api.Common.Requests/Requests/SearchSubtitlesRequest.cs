@@ -1,0 +1,15 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class SearchSubtitlesRequest : IRequest, IUnityRequest, ICollectionRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public string Collection { get; set; }
+        public Guid ItemId { get; set; }
+        public ItemType ItemType { get; set; }
+        public string Languages { get; set; }
+    }
+}

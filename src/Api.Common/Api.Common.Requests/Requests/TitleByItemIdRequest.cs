@@ -1,0 +1,18 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class TitleByItemIdRequest : ICollectionRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+
+        public Guid AuthKey { get; set; }
+
+        public string Collection { get; set; }
+
+        public Guid ItemId { get; set; }
+
+        public string CultureName { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class CheckTokenRequest : IRequest, IUnityRequest, ILocalServerRequest, ICloudRequest
+    {
+        /// <summary>
+        /// The API key
+        /// </summary>
+        public Guid ApiKey { get; set; }
+        /// <summary>
+        /// KEY ID
+        /// </summary>
+        public Guid AuthKey { get; set; }
+        /// <summary>
+        /// Access token
+        /// </summary>
+        public string Token { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+using System.Collections.Generic;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class RemoveListOfMediaScasErrorRequest : ICollectionRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public string Collection { get; set; }
+        public List<MediaScas> MediaScas { get; set; }
+    }
+}

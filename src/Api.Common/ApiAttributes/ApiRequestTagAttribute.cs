@@ -1,0 +1,15 @@
+using System;
+
+namespace Valvatro.Api.Common.ApiAttributes
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ApiRequestTagAttribute : Attribute
+    {
+        public string[] Tags { get; private set; }
+
+        public ApiRequestTagAttribute(string[] tags)
+        {
+            Tags = tags;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.NAS
+{
+    public class Temperature
+    {
+        public string Value { get; set; }
+
+        public string DiskName { get; set; }
+    }
+}

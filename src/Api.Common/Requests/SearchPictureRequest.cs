@@ -1,0 +1,15 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class SearchPictureRequest : ICollectionRequest, IRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+
+        public Guid ItemId { get; set; }
+        public PictureType PictureType { get; set; }
+        public string Collection { get; set; }
+    }
+}

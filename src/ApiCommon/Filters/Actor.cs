@@ -1,0 +1,7 @@
+namespace Valvatro.Api.Common.Filters
+{
+    public class Actor
+    {
+        public string ActorName { get; set; }
+    }
+}

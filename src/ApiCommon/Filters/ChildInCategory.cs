@@ -1,0 +1,9 @@
+using System;
+
+namespace Valvatro.Api.Common.Filters
+{
+    public class ChildInCategory
+    {
+        public Guid CategoryId { get; set; }
+    }
+}

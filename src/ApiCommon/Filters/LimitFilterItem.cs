@@ -1,0 +1,7 @@
+namespace Valvatro.Api.Common.Filters
+{
+    public class LimitFilterItem
+    {
+        public int Limit { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Valvatro.Api.Common
+{
+    public class ButtonRefresh
+    {
+        public Button Button { get; set; }
+        public RefreshAction[] ActionsToPerform { get; set; }
+    }
+}

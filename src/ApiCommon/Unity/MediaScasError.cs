@@ -1,0 +1,11 @@
+using System;
+
+namespace Valvatro.Api.Common
+{
+    public class MediaScasError
+    {
+        public string Path { get; set; }
+        public ItemType Type { get; set; }
+        public string Hash { get; set; }
+    }
+}

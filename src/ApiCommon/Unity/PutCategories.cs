@@ -1,0 +1,7 @@
+namespace Valvatro.Api.Common
+{
+    public class PutCategories
+    {
+        public PutCategory[] Categories { get; set; }
+    }
+}

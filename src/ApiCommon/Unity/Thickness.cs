@@ -1,0 +1,22 @@
+namespace Valvatro.Api.Common
+{
+    public class Thickness
+    {
+        public Thickness()
+        {
+        }
+
+        public Thickness(float left, float top, float right, float bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public float Left { get; set; }
+        public float Top { get; set; }
+        public float Right { get; set; }
+        public float Bottom { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class AuthLogRequest : IRequest, IUnsecureRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public Guid ID { get; set; }
+        public Guid DeviceId { get; set; }
+        public string Version { get; set; }
+        public string DeviceType { get; set; }
+        public string DeviceFamily { get; set; }
+        public string OSVersion { get; set; }
+        public string IP { get; set; }
+        public string ApplicationName { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class GetListEpisodeFromHashRequest : IRequest, IUnityRequest, ILocalServerRequest, ICloudRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+
+        public string Hash { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class SendCsvCollectionRequest : ICollectionRequest, ICloudRequest, ILocalServerRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public string Collection { get; set; }
+    }
+}

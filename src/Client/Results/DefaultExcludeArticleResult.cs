@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+	public class DefaultExcludeArticleResult : IResult
+	{
+		public ErrorCode ErrorCode { get; set; }
+		public string DefaultValue { get; set; }
+	}
+
+}

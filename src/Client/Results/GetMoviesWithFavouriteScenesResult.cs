@@ -1,0 +1,10 @@
+using Valvatro.Api.Common.Results;
+
+namespace Valvatro.Api.Common.Results
+{
+    public class GetMoviesWithFavouriteScenesResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+        public RMediaDBIDWithRuntime[] RMediaDBIdsWithRuntime { get; set; }
+    }
+}

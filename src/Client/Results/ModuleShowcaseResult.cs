@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+	public class ModuleShowcaseResult : IResult 
+	{ 
+		public ModuleButton ModuleShowcase { get; set; }
+		public ErrorCode ErrorCode { get; set; }
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class CollectionsFromCloudResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public CollectionInfo[] ArrayCollections { get; set; }
+    }
+}

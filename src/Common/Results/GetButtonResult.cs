@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class GetButtonResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public Button ButtonResult { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class GetVoteTranslateResult : IResult
+    {
+        public TranslateVoteInfo[] TranslateVoteInfos { get; set; }
+
+        public ErrorCode ErrorCode { get; set; }
+    }
+}

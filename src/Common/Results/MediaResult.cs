@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class MediaResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public Media MediaInfo { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class MenuResult : IResult
+    {
+        public Menu Menu { get; set; }
+
+        public ErrorCode ErrorCode { get; set; }
+    }
+}

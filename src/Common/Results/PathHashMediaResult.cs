@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class PathHashMediaResult : IResult
+    {
+        public MediaPathHash MediaPathHash { get; set; }
+
+        public ErrorCode ErrorCode { get; set; }
+    }
+}

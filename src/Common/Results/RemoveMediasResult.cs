@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class RemoveMediasResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public ButtonRefresh[] ButtonsToRefresh { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class RescrapTvShowResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public ButtonRefresh[] ButtonToRefresh { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class SagaNameResult : IResult
+    {
+        public string SagaName { get; set; }
+
+        public ErrorCode ErrorCode { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class SetTranslateResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public string BestTranslation { get; set; }
+    }
+}

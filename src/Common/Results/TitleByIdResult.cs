@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class TitleByIdResult : IResult
+    {
+        public ErrorCode ErrorCode { get; set; }
+
+        public string Title { get; set; }
+    }
+}

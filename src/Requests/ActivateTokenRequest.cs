@@ -1,0 +1,17 @@
+using System;
+using Newtonsoft.Json;
+using Valvatro.Api.Common.ApiAttributes;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class ActivateTokenRequest : IRequest, IUnityRequest, ILocalServerRequest, ICloudRequest
+  {
+    #region Properties
+    public Guid ApiKey { get; set; }
+    public Guid AuthKey { get; set; }
+    public string Token { get; set; }
+    public string DeviceId { get; set; }
+    #endregion
+  }
+}

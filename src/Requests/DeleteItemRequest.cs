@@ -1,0 +1,18 @@
+using System;
+using Valvatro.Api.Common.ApiAttributes;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class DeleteItemRequest : ICollectionRequest, IRequest, IUnityRequest, ILocalServerRequest
+  {
+    #region Properties
+    public Guid ApiKey { get; set; }
+    public Guid AuthKey { get; set; }
+    public string Collection { get; set; }
+    public Guid Id { get; set; }
+    public DeleteType Type { get; set; }
+    public Guid[] CurrentActiveMenus { get; set; }
+    #endregion
+  }
+}

@@ -1,0 +1,15 @@
+using System;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class FolderInfoRequest : IRequest, IUnityRequest
+  {
+    #region Properties
+    public Guid ApiKey { get; set; }
+    public Guid AuthKey { get; set; }
+    public string Path { get; set; }
+    public bool CreateIfNotExist { get; set; }
+    #endregion
+  }
+}

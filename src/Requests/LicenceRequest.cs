@@ -1,0 +1,15 @@
+using System;
+using Valvatro.Api.Common.ApiAttributes;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class LicenceRequest : IRequest, ILocalServerRequest, ICloudRequest
+  {
+    #region Properties
+    public Guid AuthKey { get; set; }
+    public Guid ApiKey { get; set; }
+    public string Email { get; set; }
+    #endregion
+  }
+}

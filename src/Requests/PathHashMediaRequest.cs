@@ -1,0 +1,17 @@
+using System;
+using Valvatro.Api.Common.ApiAttributes;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class PathHashMediaRequest : ICollectionRequest, IRequest, IUnityRequest, ILocalServerRequest
+  {
+    #region Properties
+    public Guid ApiKey { get; set; }
+    public Guid AuthKey { get; set; }
+    public string Collection { get; set; }
+    public ButtonType ButtonType { get; set; }
+    public Guid Id { get; set; }
+    #endregion
+  }
+}

@@ -1,0 +1,17 @@
+using System;
+using Valvatro.Api.Common.ApiAttributes;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class ScanMediasRequest : ICollectionRequest, IRequest, IUnityRequest
+  {
+    #region Properties
+    public Guid ApiKey { get; set; }
+    public Guid AuthKey { get; set; }
+    public string Collection { get; set; }
+    public int PreviewTotalMedias { get; set; }
+    public NewMedia[] ScannedMedias { get; set; }
+    #endregion
+  }
+}

@@ -1,0 +1,14 @@
+using System;
+using Valvatro.Api.Common.ApiAttributes;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+  public class TokensRequest : IRequest, IUnityRequest, ILocalServerRequest, ICloudRequest
+  {
+    #region Properties
+    public Guid ApiKey { get; set; }
+    public Guid AuthKey { get; set; }
+    #endregion
+  }
+}

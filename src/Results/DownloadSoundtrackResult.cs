@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class DownloadSoundtrackResult : IResult
+	{
+		public ErrorCode ErrorCode { get; set; }
+		public string BytesInBase64 { get; set; }
+	}
+
+}

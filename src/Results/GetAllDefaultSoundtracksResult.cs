@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Valvatro.Api.Common.Results
+{
+	public class GetAllDefaultSoundtracksResult : IResult
+	{
+		public List<Soundtrack> Soundtracks { get; set; }
+		public ErrorCode ErrorCode { get; set; }
+	}
+
+}

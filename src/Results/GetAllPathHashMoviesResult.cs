@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+	public class GetAllPathHashMoviesResult : IResult
+	{
+		public ErrorCode ErrorCode { get; set; }
+		public MediaPathHash[] MoviesPathHash { get; set; }
+	}
+
+}

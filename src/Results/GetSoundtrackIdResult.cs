@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class GetSoundtrackIdResult : IResult
+    {
+		public ErrorCode ErrorCode { get; set; }
+		public string SoundtrackId { get; set; }
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+    public class GetSoundtrackResult : IResult
+	{
+		public ErrorCode ErrorCode { get; set; }
+		public string BytesInBase64 { get; set; }
+	}
+
+}

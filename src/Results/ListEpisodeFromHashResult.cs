@@ -1,0 +1,9 @@
+namespace Valvatro.Api.Common.Results
+{
+	public class ListEpisodeFromHashResult : IResult
+	{
+		public ErrorCode ErrorCode { get; set; }
+		public string ListEpisodes { get; set; }
+	}
+
+}

@@ -1,0 +1,19 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class AddExternalSubtitleRequest : ICollectionRequest
+    {
+        public Guid ApiKey { get; set; }
+
+        public Guid AuthKey { get; set; }
+
+        public string Collection { get; set; }
+
+        public Guid MediaId { get; set; }
+        public string SubtitleChosen { get; set; }
+
+        public Guid[] CurrentActiveMenus { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class AssociateFavouriteSceneRequest : IRequest, IUnityRequest
+    {
+        public Guid ApiKey { get; set; }
+        public Guid AuthKey { get; set; }
+        public string MovieHash { get; set; }
+        public int SceneId { get; set; }
+        public string SceneName { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Valvatro.Api.Common.RequestInterfaces;
+using System;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class MultipleAddForChildrenRequest : ICollectionRequest
+    {
+        public Guid ApiKey { get; set; }
+
+        public Guid AuthKey { get; set; }
+
+        public string Collection { get; set; }
+
+        public Guid[] ItemIds { get; set; }
+    }
+}

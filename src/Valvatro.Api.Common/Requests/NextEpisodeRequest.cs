@@ -1,0 +1,13 @@
+using System;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class NextEpisodeRequest : ICollectionRequest
+    {
+        public Guid ApiKey { get ; set ; }
+        public Guid AuthKey { get ; set ; }
+        public string Collection { get ; set ; }
+        public Guid CurentEpisodeId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using Valvatro.Api.Common.RequestInterfaces;
+
+namespace Valvatro.Api.Common.Requests
+{
+    public class ResetModulesRequest : ICollectionRequest
+    {
+        public Guid ApiKey { get ; set ; }
+        public Guid AuthKey { get ; set ; }
+        public string Collection { get ; set ; }
+    }
+}

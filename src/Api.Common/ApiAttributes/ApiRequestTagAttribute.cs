@@ -7,7 +7,7 @@ namespace Valvatro.Api.Common.ApiAttributes
     {
         public string[] Tags { get; private set; }
 
-        public ApiRequestTagAttribute(string[] tags)
+        public ApiRequestTagAttribute(params string[] tags)
         {
             Tags = tags;
         }

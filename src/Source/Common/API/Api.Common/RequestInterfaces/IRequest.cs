@@ -13,4 +13,32 @@ namespace Valvatro.Api.Common.RequestInterfaces
 	{
 		string Collection { get; set; }
 	}
+
+	public interface IUnityRequest : IRequest
+	{
+	}
+
+	public interface ICloudRequest : IRequest
+	{
+	}
+
+	public interface ILocalServerRequest : IRequest
+	{
+	}
+
+	public interface IThirdPartyRequest : IRequest
+	{
+	}
+
+	public interface IMonitoringRequest : IRequest
+	{
+	}
+
+	public interface IUnsecureRequest : IRequest
+	{
+	}
+
+	public interface IAdminRequest : IRequest
+	{
+	}
 }

@@ -31,7 +31,7 @@ namespace Valvatro.Api.Common.Tests
             Assert.Equal("638700000", stats.LastUpdateStamp);
             Assert.Equal("True", stats.DHCPEnabled);
             Assert.Equal(2, stats.Storages.Length);
-            Assert.Equal("41 °C", stats.Storages[0].CurrentTemperature);
+            Assert.Equal("44 °C", stats.Storages[0].CurrentTemperature);
             Assert.Equal("98 %", stats.Storages[0].Health);
             Assert.Equal("953869 MB", stats.Storages[0].TotalSize);
             Assert.Equal("120 d", stats.Storages[0].PowerOnTime);

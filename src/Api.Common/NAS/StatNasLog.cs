@@ -64,7 +64,7 @@ namespace Valvatro.Api.Common.NAS
                 result.Storages = DiskInfos?.Select(di => new Storage()
                 {
                     HardDiskNumber = di?.HardDiskNumber.ToString(),
-                    CurrentTemperature = di?.TemperatureMeasures?.FirstOrDefault()?.Temperature.ToString() + " °C",
+                    CurrentTemperature = di?.TemperatureMeasures?.LastOrDefault()?.Temperature.ToString() + " °C",
                     Health = di?.Health.ToString() + " %",
                     PowerOnTime = di?.PowerOnTime,
                     TotalSize = di?.TotalSize.ToString() + " MB"

@@ -1,5 +1,3 @@
-using System;
-
 namespace Valvatro.Api.Common
 {
     public class StorageIdInfo

@@ -1,6 +1,4 @@
 using System;
-using Newtonsoft.Json;
-using Valvatro.Api.Common.ApiAttributes;
 using Valvatro.Api.Common.RequestInterfaces;
 
 namespace Valvatro.Api.Common.Requests

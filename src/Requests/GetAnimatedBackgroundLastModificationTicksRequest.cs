@@ -1,4 +1,3 @@
-using Valvatro.Api.Common.ApiAttributes;
 using Valvatro.Api.Common.RequestInterfaces;
 using System;
 

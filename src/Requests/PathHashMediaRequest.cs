@@ -1,5 +1,4 @@
 using System;
-using Valvatro.Api.Common.ApiAttributes;
 using Valvatro.Api.Common.RequestInterfaces;
 
 namespace Valvatro.Api.Common.Requests

@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using Valvatro.Api.Common.RequestInterfaces;
 using System;
 

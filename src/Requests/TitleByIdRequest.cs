@@ -1,5 +1,4 @@
 using Valvatro.Api.Common.RequestInterfaces;
-using Valvatro.Api.Common.Results;
 using System;
 
 namespace Valvatro.Api.Common.Requests

@@ -1,4 +1,3 @@
-using Valvatro.Api.Common.Containers;
 using Valvatro.Api.Common.RequestInterfaces;
 using System;
 

@@ -1,5 +1,3 @@
-using Valvatro.Api.Common.Results;
-
 namespace Valvatro.Api.Common.Results
 {
     public class GetMoviesWithFavouriteScenesResult : IResult

@@ -5,6 +5,6 @@ namespace Valvatro.Api.Common.Results
     public class GetStatsNasResult : IResult
     {
         public ErrorCode ErrorCode { get; set; }
-        public Valvatro.Api.Common.NAS.StatNasLog StatNasLog { get; set; }
+        public StatNasLog StatNasLog { get; set; }
     }
 }

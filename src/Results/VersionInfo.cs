@@ -1,5 +1,3 @@
-using System;
-
 namespace Valvatro.Api.Common.Results
 {
     public class VersionInfo

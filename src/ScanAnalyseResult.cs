@@ -6,6 +6,6 @@ namespace Valvatro.Api.Common
     {
         public Guid[] ItemEdited;
         public bool EpisodeExists = true;
-        public bool HasBeenRelocated = false;
+        public bool HasBeenRelocated;
     }
 }

@@ -1,7 +1,9 @@
+using System;
+
 namespace Valvatro.Api.Common
 {
     public class StorageIdInfo
     {
-        public System.Guid StorageId { get; set; }
+        public Guid StorageId { get; set; }
     }
 }

@@ -4,8 +4,8 @@ namespace Valvatro.Api.Common
     {
         public string Id { get; set; }
         public int ValueMax { get; set; }
-        public int ValueActuel { get; set; } = 0;
-        public string Info { get; set; } = null;
-        public bool Canceled { get; set; } = false;
+        public int ValueActuel { get; set; }
+        public string Info { get; set; }
+        public bool Canceled { get; set; }
     }
 }

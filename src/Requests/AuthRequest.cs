@@ -5,7 +5,7 @@ using Valvatro.Api.Common.RequestInterfaces;
 namespace Valvatro.Api.Common.Requests
 {
   [ApiRequestDescription("Get Authkey and collections information")]
-  [ApiRequestTag(new string[] { "Account" })]
+  [ApiRequestTag("Account")]
   public class AuthRequest : IRequest, IUnityRequest, IThirdPartyRequest
   {
     #region Properties

@@ -5,7 +5,7 @@ using Valvatro.Api.Common.RequestInterfaces;
 namespace Valvatro.Api.Common.Requests
 {
   [ApiRequestDescription("Allow to get the content of a specific menu")]
-  [ApiRequestTag(new string[] { "Menus and Medias" })]
+  [ApiRequestTag("Menus and Medias")]
   public class MenuRequest : ICollectionRequest, IRequest, IUnityRequest, IThirdPartyRequest
   {
     [ApiRequestIgnoreMember]

@@ -5,7 +5,7 @@ using Valvatro.Api.Common.RequestInterfaces;
 namespace Valvatro.Api.Common.Requests
 {
   [ApiRequestDescription("Get a picture from its hash")]
-  [ApiRequestTag(new string[] { "Assets" })]
+  [ApiRequestTag("Assets")]
   public class PictureRequest : ICollectionRequest, IRequest, IUnityRequest, ILocalServerRequest, ICloudRequest, IThirdPartyRequest
   {
     [ApiRequestIgnoreMember]

@@ -1,8 +1,6 @@
 namespace Valvatro.Api.Common.Filters
 {
-    public class OrderByGroupeModification
-        :
-            OrderByFilterGroupe
+    public class OrderByGroupeModification : OrderByFilterGroupe
     {
         private readonly Orientation _orientation;
 
